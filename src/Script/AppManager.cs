@@ -97,7 +97,7 @@ public class AppManager : MonoBehaviour {
             case 4:	//불
                 BGM = new AudioClip[3];
                 BGM[0] = (AudioClip)Resources.Load("Music/11",typeof(AudioClip));
-                BGM[1] = (AudioClip)Resources.Load("Music/1",typeof(AudioClip));
+                BGM[1] = (AudioClip)Resources.Load("Music/12",typeof(AudioClip));
                 BGM[2] = (AudioClip)Resources.Load("Music/13",typeof(AudioClip));
                 break;
             case 5:	//별똥

@@ -1,0 +1,30 @@
+// Test helper: starts the game as the player does, on a fresh prefs file, and reads what the jobs change.
+using System;
+using System.IO;
+using UnityEngine;
+
+public static class Play
+{
+	public static string Start(string prefsText = null)
+	{
+		string file = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N") + ".prefs");
+		if (prefsText != null) File.WriteAllText(file, prefsText);
+		Game.Setup(file);
+		return file;
+	}
+
+	public static string Run(params string[] commands)
+	{
+		string last = null;
+		foreach (string c in commands) last = Game.Command(c);
+		return last;
+	}
+
+	public static T Find<T>(string name) where T : Component
+	{
+		GameObject go = GameObject.Find(name);
+		return go == null ? null : go.GetComponent<T>();
+	}
+
+	public static float CamX { get { return Camera.main.transform.position.x; } }
+}
