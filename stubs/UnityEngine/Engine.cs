@@ -130,7 +130,7 @@ namespace UnityEngine
 			for (Type t = from.GetType(); t != typeof(Component); t = t.BaseType)
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
-					if (f.IsNotSerialized || f.IsInitOnly) continue;
+					if ((f.Attributes & FieldAttributes.NotSerialized) != 0 || f.IsInitOnly) continue;
 					f.SetValue(to, Remap(f.GetValue(from), map));
 				}
 		}
