@@ -130,7 +130,9 @@ namespace UnityEngine
 			for (Type t = from.GetType(); t != typeof(Component); t = t.BaseType)
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
-					if ((f.Attributes & FieldAttributes.NotSerialized) != 0 || f.IsInitOnly) continue;
+#pragma warning disable SYSLIB0050
+					if (f.IsNotSerialized || f.IsInitOnly) continue;
+#pragma warning restore SYSLIB0050
 					f.SetValue(to, Remap(f.GetValue(from), map));
 				}
 		}
