@@ -123,7 +123,7 @@ public static class Scenes
 		for (int stage = 1; stage <= 60; stage++)
 		{
 			int page = (stage - 1) / 10 + 1, index = (stage - 1) % 10;
-			GameObject button = Quad("Button", -20 + 20 * page - 8 + 4 * (index % 5), 3 - 6 * (index / 5), 0, 3, 3, "StageAble", true);
+			GameObject button = Quad("Button", -20 + 20 * page - 8 + 4 * (index % 5), 3 - 6 * (index / 5), 0, 3, 3, "StageButton", true);
 			StageButton stageButton = button.AddComponent<StageButton>();
 			stageButton.stage = stage;
 			stageButton.num1 = num1;
