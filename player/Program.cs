@@ -53,8 +53,8 @@ public static class Game
 		}
 		else if (w[0] == "swipe" && w.Length == 2 && (w[1] == "left" || w[1] == "right"))
 		{
-			float dx = (w[1] == "left" ? -1 : 1) * Width / 4f;
-			Vector2 from = new Vector2(Width / 2f, Height * 0.02f);
+			float dx = (w[1] == "left" ? -1 : 1) * Screen.width / 4f;
+			Vector2 from = new Vector2(Screen.width / 2f, Screen.height * 0.02f);
 			Frame(At(TouchPhase.Began, from));
 			Frame(At(TouchPhase.Moved, from + new Vector2(dx, 0), new Vector2(dx, 0)));
 			Frame(At(TouchPhase.Ended, from + new Vector2(dx, 0)));
@@ -62,7 +62,7 @@ public static class Game
 		}
 		else if (w[0] == "hold" && w.Length == 3 && (w[1] == "left" || w[1] == "right") && int.TryParse(w[2], out n))
 		{
-			Vector2 p = new Vector2(w[1] == "left" ? Width / 4f : Width * 3 / 4f, Height / 2f);
+			Vector2 p = new Vector2(w[1] == "left" ? Screen.width / 4f : Screen.width * 3 / 4f, Screen.height / 2f);
 			for (int i = 0; i < n; i++)
 				Frame(At(i == 0 ? TouchPhase.Began : i == n - 1 ? TouchPhase.Ended : TouchPhase.Stationary, p));
 		}
@@ -84,8 +84,8 @@ public static class Game
 				Vector3 p = cam.WorldToScreenPoint(g.transform.position);
 				RaycastHit hit;
 				if (p.z > 0 && Physics.Raycast(cam.ScreenPointToRay(p), out hit) && hit.transform.gameObject == g
-					&& p.x >= cam.rect.x * Width && p.x <= (cam.rect.x + cam.rect.width) * Width
-					&& p.y >= cam.rect.y * Height && p.y <= (cam.rect.y + cam.rect.height) * Height)
+					&& p.x >= cam.rect.x * Screen.width && p.x <= (cam.rect.x + cam.rect.width) * Screen.width
+					&& p.y >= cam.rect.y * Screen.height && p.y <= (cam.rect.y + cam.rect.height) * Screen.height)
 					return new Vector2(p.x, p.y);
 			}
 		return null;

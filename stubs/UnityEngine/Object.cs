@@ -33,13 +33,6 @@ namespace UnityEngine
 			return original is Component ? clone.GetComponent(original.GetType()) : (Object)clone;
 		}
 
-		public static Object Instantiate(Object original)
-		{
-			GameObject clone = Engine.Clone(original);
-			Engine.AwakeTree(clone);
-			return original is Component ? clone.GetComponent(original.GetType()) : (Object)clone;
-		}
-
 		public static Object[] FindObjectsOfType(Type type)
 		{
 			var found = new List<Object>();

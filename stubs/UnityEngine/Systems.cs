@@ -19,7 +19,6 @@ namespace UnityEngine
 
 	public struct Touch
 	{
-		public int fingerId { get; set; }
 		public Vector2 position { get; set; }
 		public Vector2 deltaPosition { get; set; }
 		public TouchPhase phase { get; set; }
@@ -36,7 +35,6 @@ namespace UnityEngine
 
 		// "Fire1" follows the first touch, as on a phone: up in the frame the touch ends.
 		public static bool GetButtonUp(string buttonName) { return touches.Length > 0 && touches[0].phase == TouchPhase.Ended; }
-		public static bool GetButtonDown(string buttonName) { return touches.Length > 0 && touches[0].phase == TouchPhase.Began; }
 	}
 
 	public static class Physics
@@ -67,7 +65,7 @@ namespace UnityEngine
 				if (!Box(c, out min, out max)) continue;
 				if (o.x < min.x || o.x > max.x || o.y < min.y || o.y > max.y || max.z < o.z) continue;
 				float d = Math.Max(min.z - o.z, 0);
-				if (d <= best && (hitInfo.collider == null || d < best)) { best = d; hitInfo.collider = c; hitInfo.distance = d; }
+				if (hitInfo.collider == null ? d <= best : d < best) { best = d; hitInfo.collider = c; hitInfo.distance = d; }
 			}
 			return hitInfo.collider != null;
 		}
@@ -124,10 +122,7 @@ namespace UnityEngine
 		public static void LoadLevel(string name) { levelToLoad = name; }
 	}
 
-	public class AsyncOperation
-	{
-		public bool isDone { get { return true; } }
-	}
+	public class AsyncOperation { }
 
 	public static class Resources
 	{

@@ -33,7 +33,6 @@ namespace UnityEngine
 		public Vector3 lossyScale { get { return parentTransform == null ? lScale : Vector3.Scale(parentTransform.lossyScale, lScale); } }
 
 		public Transform root { get { return parentTransform == null ? this : parentTransform.root; } }
-		public int childCount { get { return children.Count; } }
 
 		public Transform parent
 		{

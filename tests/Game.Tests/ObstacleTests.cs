@@ -32,7 +32,7 @@ public class ObstacleTests
 
 	static GameObject[] Flying(AppManager app, float x)
 	{
-		return app.mList.Where(m => m.activeSelf && Mathf.Abs(m.transform.position.x - x) < 0.01f).ToArray();
+		return app.mList.Where(m => m.activeSelf && System.Math.Abs(m.transform.position.x - x) < 0.01f).ToArray();
 	}
 
 	static int[] Shots(AppManager app, params float[] xs) { return xs.Select(x => Flying(app, x).Length).ToArray(); }
@@ -42,7 +42,7 @@ public class ObstacleTests
 		return Flying(app, x).Select(m => (float)Math.Round(m.GetComponent<Object_Missile>().spVec.y, 3)).OrderBy(y => y).ToArray();
 	}
 
-	static string F(float v) { return (Mathf.Abs(v) < 0.0005f ? 0 : v).ToString("0.###", CultureInfo.InvariantCulture); }
+	static string F(float v) { return (System.Math.Abs(v) < 0.0005f ? 0 : v).ToString("0.###", CultureInfo.InvariantCulture); }
 
 	// Steps the frames one by one and lists what each object reads after each frame.
 	static string[] Track<T>(int frames, Func<T, string> read, params T[] objects)
