@@ -7,11 +7,6 @@ using Xunit;
 
 public class MenuTests
 {
-	static T[] All<T>() where T : UnityEngine.Object
-	{
-		return UnityEngine.Object.FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
-	}
-
 	static string Art(string name) { return GameObject.Find(name).renderer.sharedMaterial.name; }
 
 	static void AssertSound(AppManager app, bool on)
@@ -64,7 +59,7 @@ public class MenuTests
 		Play.Run("tap ButtonStart", "wait 40", "tap Type1", "tap BackButton", "wait 1");
 		Assert.Equal("IntroScene", Application.loadedLevelName);
 		Assert.Equal(40, Play.CamX);
-		Assert.Single(All<GameObject>(), g => g.name == "IntroAnimate(Clone)" && g.activeInHierarchy);
+		Assert.Single(Play.All<GameObject>(), g => g.name == "IntroAnimate(Clone)" && g.activeInHierarchy);
 		Assert.Empty(Host.Errors);
 	}
 
@@ -200,7 +195,7 @@ public class MenuTests
 	{
 		Play.Start("UnlockT1=23\n");
 		Play.Run("wait 2", "tap ButtonStart", "wait 40", "tap Type1", "wait 1");
-		StageButton[] buttons = All<StageButton>();
+		StageButton[] buttons = Play.All<StageButton>();
 		StageButton b23 = buttons.Single(b => b.stage == 23);
 		Assert.Equal("Material/StageAble", b23.renderer.sharedMaterial.name);
 		Assert.Equal("Material/StageDisable", buttons.Single(b => b.stage == 24).renderer.sharedMaterial.name);

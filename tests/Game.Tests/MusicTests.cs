@@ -5,17 +5,6 @@ using Xunit;
 
 public class MusicTests
 {
-	static AppManager Enter(int chapter, int stage, string prefs = "")
-	{
-		Play.Start("Type=" + chapter + "\nCh" + chapter + "_Stage=" + stage + "\n" + prefs);
-		Play.Run("wait 2");
-		Application.LoadLevel("Ch" + chapter + "_GameScene");
-		Play.Run("wait 2");
-		return Play.Find<AppManager>("AppManager");
-	}
-
-	static T[] All<T>() { return Object.FindObjectsOfType(typeof(T)).Cast<T>().ToArray(); }
-
 	static string Playing(AppManager app) { return app.mAudio.isPlaying ? app.mAudio.clip.name : null; }
 
 	static void AssertColor(float r, float g, float b, Color c)
@@ -26,26 +15,26 @@ public class MusicTests
 	[Fact]
 	public void BackgroundEffectsMoveOverTheFramesAndSetterColoursBorderAndBall()
 	{
-		Enter(2, 1);
+		Play.Enter(2, 1);
 		Assert.NotNull(GameObject.Find("Ch2_BG3(Clone)"));
 		AssertColor(36, 5, 77, GameObject.Find("Border").renderer.sharedMaterial.color);
 		AssertColor(200, 200, 200, GameObject.Find("Ball").renderer.sharedMaterial.color);
-		Ch2_BG3_Effect[] clouds = All<Ch2_BG3_Effect>();
+		Ch2_BG3_Effect[] clouds = Play.All<Ch2_BG3_Effect>();
 		float[] cloudX = clouds.Select(c => c.transform.position.x).ToArray();
 		Play.Run("wait 30");
 		for (int i = 0; i < clouds.Length; i++)
 			Assert.Equal(cloudX[i] + 30 * clouds[i].speedX, clouds[i].transform.position.x, 3);
 
-		Enter(3, 6);
-		Transform wave = All<Ch3_BG6_Wave>().Single().transform, smoke = All<Ch3_BG6_Smoke>().Single().transform;
+		Play.Enter(3, 6);
+		Transform wave = Play.All<Ch3_BG6_Wave>().Single().transform, smoke = Play.All<Ch3_BG6_Smoke>().Single().transform;
 		float waveY = wave.position.y, smokeY = smoke.position.y, smokeScale = smoke.localScale.x;
 		Play.Run("wait 20");
 		Assert.Equal(waveY - 20 * 0.02f, wave.position.y, 3);
 		Assert.Equal(smokeY + 20 * 0.03f, smoke.position.y, 3);
 		Assert.Equal(smokeScale + 20 * 0.01f, smoke.localScale.x, 3);
 
-		Enter(1, 4);
-		Ch1_BG4_Effect[] shapes = All<Ch1_BG4_Effect>().OrderBy(s => s.standX).ToArray();
+		Play.Enter(1, 4);
+		Ch1_BG4_Effect[] shapes = Play.All<Ch1_BG4_Effect>().OrderBy(s => s.standX).ToArray();
 		Assert.All(shapes, s => Assert.Equal(0, s.transform.localScale.x));
 		Play.Run("hold right 100");
 		Assert.InRange(GameObject.Find("Ball").transform.position.x, shapes[0].standX, shapes[1].standX);
@@ -101,7 +90,7 @@ public class MusicTests
 		Assert.NotNull(GameObject.Find("Ch1_BG4(Clone)"));
 		Play.Run("tap BackButton");
 		Assert.Equal("StageScene", Application.loadedLevelName);
-		var buttons = All<StageButton>().ToDictionary(b => b.stage, b => b.renderer.sharedMaterial.name);
+		var buttons = Play.All<StageButton>().ToDictionary(b => b.stage, b => b.renderer.sharedMaterial.name);
 		Assert.Equal("Material/StageAble", buttons[4]);
 		Assert.Equal("Material/StageDisable", buttons[5]);
 		Assert.Empty(Host.Errors);
@@ -112,7 +101,7 @@ public class MusicTests
 	{
 		for (int chapter = 1; chapter <= 5; chapter++)
 		{
-			AppManager app = Enter(chapter, 1);
+			AppManager app = Play.Enter(chapter, 1);
 			var heard = new List<string>();
 			for (int i = 0; i < 4; i++)
 			{
@@ -129,7 +118,7 @@ public class MusicTests
 	[Fact]
 	public void SoundOffPausesTheMusicCheckUntilSoundIsOn()
 	{
-		AppManager app = Enter(2, 1, "Sound=0\n");
+		AppManager app = Play.Enter(2, 1, "Sound=0\n");
 		Assert.False(app.sound);
 		Play.Run("wait 100");
 		Assert.Null(Playing(app));

@@ -7,15 +7,6 @@ using Xunit;
 
 public class ObstacleTests
 {
-	static AppManager Chapter1()
-	{
-		Play.Start("Type=1\nCh1_Stage=1\n");
-		Play.Run("wait 2");
-		Application.LoadLevel("Ch1_GameScene");
-		Play.Run("wait 2");
-		return Play.Find<AppManager>("AppManager");
-	}
-
 	static GameObject Spawn(string name, float x, float y)
 	{
 		return (GameObject)Object.Instantiate(Resources.Load("Enemy/" + name, typeof(GameObject)), new Vector3(x, y, -2), Quaternion.identity);
@@ -59,7 +50,7 @@ public class ObstacleTests
 	[Fact]
 	public void ObstaclesMoveEachFrameAndTrapsWaitForTheBall()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		GameObject box = Spawn("Reset_Box", 0, 5);
 		Object_Reset reset = box.GetComponent<Object_Reset>();
 		reset.SetScale(2, 2, 1);
@@ -86,7 +77,7 @@ public class ObstacleTests
 	[Fact]
 	public void GunFiresFromThePoolMissilesFlySwitchOffAreReusedAndSceneChangeClearsThePool()
 	{
-		AppManager app = Chapter1();
+		AppManager app = Play.Enter(1, 1);
 		app.SetMSize(2);
 		GameObject first = app.mList[0];
 		Function_Gun1 gun = Gun<Function_Gun1>(20);
@@ -116,7 +107,7 @@ public class ObstacleTests
 	[Fact]
 	public void ResetReturnsToStartPastItsLimitAfterItsDelayAndSwitchesSpeedsWithSetChange()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		Object_Reset plain = Spawn<Object_Reset>("Reset_Box", 0, 5);
 		Object_Reset delayed = Spawn<Object_Reset>("Reset_Box", 0, 0);
 		Object_Reset change = Spawn<Object_Reset>("Reset_Box", 0, -4);
@@ -138,7 +129,7 @@ public class ObstacleTests
 	[Fact]
 	public void BoundFlipsAtItsLimitWrapsWithIgnoreXAndScriptsWithNothingToDoRemoveThemselves()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		Object_Bound flip = Spawn<Object_Bound>("Bound_Box", 0, 5);
 		Object_Bound wrap = Spawn<Object_Bound>("Bound_Box", 0, 0);
 		GameObject still = Spawn("Bound_Box", 0, -4);
@@ -162,7 +153,7 @@ public class ObstacleTests
 	[Fact]
 	public void GravityAcceleratesBouncesWithBoundYAndFlipsRotationAtAnXWall()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		Object_Gravity g = Spawn<Object_Gravity>("Gravity_Box", 0, 0);
 		g.SetScale(2, 2, 1);
 		g.SetLimit(-10, -2, -12, 3, 12, 12);
@@ -178,7 +169,7 @@ public class ObstacleTests
 	[Fact]
 	public void PointReachesEachPointAndScaleInItsFramesAndCycles()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		Object_Point p = Spawn<Object_Point>("Point_Box", 0, 5);
 		p.SetSize(2);
 		p.SetScale(1, 1, 1);
@@ -192,7 +183,7 @@ public class ObstacleTests
 	[Fact]
 	public void Point2ResetsToItsStartAndStartRotationPastItsLimit()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		Object_Point2 p = Spawn<Object_Point2>("Point2_Box", 0, 5);
 		p.SetSize(1);
 		p.SetScale(1, 1, 1);
@@ -207,7 +198,7 @@ public class ObstacleTests
 	[Fact]
 	public void RotateMovesAndScalesItsChildTowardEachPoint()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		Object_Rotate r = Spawn<Object_Rotate>("Rotate_Box", 0, 5);
 		r.SetSize(2);
 		r.SetScale(1, 1, 1);
@@ -222,7 +213,7 @@ public class ObstacleTests
 	[Fact]
 	public void StickGrowsToMaxThenShrinksToMin()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		Object_Stick s = Spawn<Object_Stick>("ScaleStick", 0, 5);
 		s.SettingStick(true, false, 1, 3, 0.5f);
 		s.SetScale(1, 1, 1);
@@ -233,7 +224,7 @@ public class ObstacleTests
 	[Fact]
 	public void TurnAlternatesSecondAndFirstSpeedAtEachLanding()
 	{
-		Chapter1();
+		Play.Enter(1, 1);
 		Object_Turn t = Spawn<Object_Turn>("Turn_Box", 0, 0);
 		t.SetScale(2, 2, 2);
 		t.SetLimit(-45, -2, -12, 45, 12, 12);
@@ -250,7 +241,7 @@ public class ObstacleTests
 	[Fact]
 	public void GunsKeepTheirScheduleMinusOneSkipsEachBurstsLastShotAndGun3GunsRunApart()
 	{
-		AppManager app = Chapter1();
+		AppManager app = Play.Enter(1, 1);
 		app.SetMSize(20);
 		Function_Gun1 gun1 = Gun<Function_Gun1>(0);
 		gun1.SetMaterial(Mat);
@@ -286,7 +277,7 @@ public class ObstacleTests
 	[Fact]
 	public void FanGunsSpreadNumMissilesMirroredByScaleAndAFullPoolDropsTheRest()
 	{
-		AppManager app = Chapter1();
+		AppManager app = Play.Enter(1, 1);
 		app.SetMSize(6);
 		Function_Gun2 gun2 = Gun<Function_Gun2>(0);
 		gun2.SetMaterial(Mat);

@@ -1,6 +1,7 @@
 // Test helper: starts the game as the player does, on a fresh prefs file, and reads what the jobs change.
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 
 public static class Play
@@ -11,6 +12,16 @@ public static class Play
 		if (prefsText != null) File.WriteAllText(file, prefsText);
 		Game.Setup(file);
 		return file;
+	}
+
+	// Opens a chapter's game scene at a stage, as the stage select does.
+	public static AppManager Enter(int chapter, int stage, string prefs = "")
+	{
+		Start("Type=" + chapter + "\nCh" + chapter + "_Stage=" + stage + "\n" + prefs);
+		Run("wait 2");
+		Application.LoadLevel("Ch" + chapter + "_GameScene");
+		Run("wait 2");
+		return Find<AppManager>("AppManager");
 	}
 
 	public static string Run(params string[] commands)
@@ -25,6 +36,8 @@ public static class Play
 		GameObject go = GameObject.Find(name);
 		return go == null ? null : go.GetComponent<T>();
 	}
+
+	public static T[] All<T>() { return UnityEngine.Object.FindObjectsOfType(typeof(T)).Cast<T>().ToArray(); }
 
 	public static float CamX { get { return Camera.main.transform.position.x; } }
 }

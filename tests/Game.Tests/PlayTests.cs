@@ -7,14 +7,6 @@ public class PlayTests
 {
 	static AppManager App { get { return Play.Find<AppManager>("AppManager"); } }
 
-	static void OpenStage(int chapter, int stage)
-	{
-		Play.Start("Type=" + chapter + "\nCh" + chapter + "_Stage=" + stage + "\n");
-		Play.Run("wait 2");
-		Application.LoadLevel("Ch" + chapter + "_GameScene");
-		Play.Run("wait 2");
-	}
-
 	[Fact]
 	public void BallFallsBouncesMovesWithTouchAndCameraAndMaskFollow()
 	{
@@ -53,7 +45,7 @@ public class PlayTests
 	[Fact]
 	public void ObstacleOrMissileSendsBallBackToStart()
 	{
-		OpenStage(1, 1);
+		Play.Enter(1, 1);
 		Transform ball = GameObject.Find("Ball").transform;
 		Play.Run("hold right 50");
 		Assert.Equal(-28, ball.position.x, 3);
@@ -75,7 +67,7 @@ public class PlayTests
 	[Fact]
 	public void ReachingRightEdgeSavesNextStageAndAfterStage60OpensStageSelect()
 	{
-		OpenStage(1, 59);
+		Play.Enter(1, 59);
 		Play.Run("hold right 380");
 		Assert.Equal(60, PlayerPrefs.GetInt("Ch1_Stage"));
 		Assert.Equal("Ch1_GameScene", Application.loadedLevelName);
