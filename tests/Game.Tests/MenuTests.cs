@@ -99,7 +99,7 @@ public class MenuTests
 	[Fact]
 	public void ExitSavesPrefsAndEndsTheProgram()
 	{
-		string file = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N") + ".prefs");
+		string file = Play.NewPrefsFile();
 		var start = new ProcessStartInfo("dotnet") { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
 		start.ArgumentList.Add(typeof(Game).Assembly.Location);
 		start.ArgumentList.Add(file);

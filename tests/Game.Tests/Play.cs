@@ -6,9 +6,11 @@ using UnityEngine;
 
 public static class Play
 {
+	public static string NewPrefsFile() { return Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N") + ".prefs"); }
+
 	public static string Start(string prefsText = null)
 	{
-		string file = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N") + ".prefs");
+		string file = NewPrefsFile();
 		if (prefsText != null) File.WriteAllText(file, prefsText);
 		Game.Setup(file);
 		return file;
