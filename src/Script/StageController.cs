@@ -126,6 +126,7 @@ public class StageController : MonoBehaviour {
                 Vector2 tt = 	Input.GetTouch(0).deltaPosition;
                 if(tt.x > swipeStand)
                 {
+                    down = false;
                     if(page > startPage)
                     {
                         ing = true;
@@ -136,6 +137,7 @@ public class StageController : MonoBehaviour {
                 }
                 else if(tt.x*-1 > swipeStand)
                 {
+                    down = false;
                     if(page < endPage)
                     {
                         ing = true;

@@ -146,6 +146,19 @@ public class MenuTests
 		Assert.False(app.mAudio.isPlaying && app.mAudio.clip == music);
 		Assert.Equal(23, PlayerPrefs.GetInt("Ch2_Stage"));
 		Assert.Equal("Ch2_GameScene", Application.loadedLevelName);
+
+		// A swipe held until the page has turned, then lifted over stage 13's button, is no tap.
+		Play.Run("tap BackButton");
+		Vector2 over = Game.ScreenPointOf("Button", "23").Value;
+		for (int f = 0; f < 42; f++)
+		{
+			TouchPhase phase = f == 0 ? TouchPhase.Began : f == 1 ? TouchPhase.Moved : f == 41 ? TouchPhase.Ended : TouchPhase.Stationary;
+			Host.SetTouches(new Touch { phase = phase, position = f == 0 ? over - new Vector2(160, 0) : over, deltaPosition = new Vector2(f == 1 ? 160 : 0, 0) });
+			Host.Step();
+		}
+		Play.Run("wait 1");
+		Assert.Equal("StageScene", Application.loadedLevelName);
+		Assert.Equal(2, Play.Find<StageController>("StageController").page);
 		Assert.Empty(Host.Errors);
 	}
 
