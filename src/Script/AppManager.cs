@@ -53,6 +53,7 @@ public class AppManager : MonoBehaviour {
 
         ClearMissile();
 
+        if(BGM != null)
         for(int i=0;i<BGM.Length;i++){
             if(BGM[i] != null) {Resources.UnloadAsset(BGM[i]); BGM[i]=null;}
         }
@@ -60,7 +61,7 @@ public class AppManager : MonoBehaviour {
     }
     public void OnChangingScene(int _state)
     {
-        if(stateOfscene != _state)
+        if(stateOfscene != _state || isPreParing)
         {
             stateOfscene = _state;
             LoadBGM();

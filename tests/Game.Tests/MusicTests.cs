@@ -72,6 +72,10 @@ public class MusicTests
 		Assert.Null(app.mAudio.clip);
 		Play.Run("wait 50");
 		Assert.Null(Playing(app));
+		// The same scene loaded again after the preparing step brings its music back.
+		Application.LoadLevel("StageScene");
+		Play.Run("wait 50");
+		Assert.Equal("Music/1", Playing(app));
 		Assert.Empty(Host.Errors);
 	}
 

@@ -82,6 +82,19 @@ public class PlayTests
 		Assert.Equal(61, PlayerPrefs.GetInt("UnlockT1"));
 		Assert.Equal(60, PlayerPrefs.GetInt("Ch1_Stage"));
 		Assert.Empty(Host.Errors);
+
+		// Back tapped in the frame stage 60 is cleared, while another finger turns the ball right: both leave, the unlock stays.
+		Play.Enter(1, 60);
+		Vector2 back = Game.ScreenPointOf("BackButton", null).Value;
+		Host.SetTouches(new Touch { phase = TouchPhase.Began, position = back });
+		Host.Step();
+		Transform ball = GameObject.Find("Ball").transform;
+		ball.position = new Vector3(37.9f, ball.position.y, ball.position.z);
+		Host.SetTouches(new Touch { phase = TouchPhase.Ended, position = back }, new Touch { phase = TouchPhase.Began, position = new Vector2(Screen.width - 1, 1) });
+		Host.Step();
+		Assert.Equal("StageScene", Application.loadedLevelName);
+		Assert.Equal(61, PlayerPrefs.GetInt("UnlockT1"));
+		Assert.Empty(Host.Errors);
 	}
 
 	[Fact]
