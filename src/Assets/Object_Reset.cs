@@ -94,6 +94,7 @@ public class Object_Reset : MonoBehaviour
 			this.speedX = this.fsX;
 			this.speedY = this.fsY;
 			this.speedZ = this.fsZ;
+			this.state = 0;
 			if (this.delay != 0)
 			{
 				this.loop = -this.delay;
@@ -110,6 +111,7 @@ public class Object_Reset : MonoBehaviour
 			this.speedX = this.fsX;
 			this.speedY = this.fsY;
 			this.speedZ = this.fsZ;
+			this.state = 0;
 			if (this.delay != 0)
 			{
 				this.loop = -this.delay;
@@ -126,6 +128,7 @@ public class Object_Reset : MonoBehaviour
 			this.speedX = this.fsX;
 			this.speedY = this.fsY;
 			this.speedZ = this.fsZ;
+			this.state = 0;
 			if (this.delay != 0)
 			{
 				this.loop = -this.delay;

@@ -119,11 +119,17 @@ public class ObstacleTests
 		}
 		delayed.SetDelay(3);
 		change.SetChange(0.5f, 0, 0, 0, 0, 0, 2, 3);
+		// Reset in its second speed: it starts over in its first speed for its first frames.
+		Object_Reset cut = Spawn<Object_Reset>("Reset_Box", 0, -8);
+		cut.SetChange(0.5f, 0, 0, 1, 0, 0, 2, 4);
+		cut.SetLimit(-40, -12, -12, 3, 12, 12);
+		cut.SetStart(0, -8, -2);
 
-		string[] xs = Track(8, r => F(r.transform.position.x), plain, delayed, change);
+		string[] xs = Track(8, r => F(r.transform.position.x), plain, delayed, change, cut);
 		Assert.Equal("0.5 1 1.5 2 0 0.5 1 1.5", xs[0]);
 		Assert.Equal("0.5 1 1.5 2 0 0 0 0.5", xs[1]);
 		Assert.Equal("0.5 1 1 1 1 1.5 2 2", xs[2]);
+		Assert.Equal("0.5 1 2 3 0 0.5 1.5 2.5", xs[3]);
 	}
 
 	[Fact]
