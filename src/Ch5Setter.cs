@@ -246,7 +246,6 @@ public class Ch5_Setter : MonoBehaviour
 						rr.SetStart(x + j*3, 17, -2);
 						rr.SetSpeed(0, v, 0);
 					}
-				}
 					
 				for(j=0; j<2; j++) {
 					for(k=0; k<2; k++) {
@@ -273,6 +272,7 @@ public class Ch5_Setter : MonoBehaviour
 						rr.SetStart(x + j*3 + k*3, 17 + k*3, -2);
 						rr.SetSpeed(0, v, 0);
 					}
+				}
 				}
 				for(j=0; j<2; j++) {
 					for(k=0; k<2; k++) {

@@ -134,5 +134,14 @@ public class PlayTests
 				Host.Errors.Clear();
 			}
 		Assert.Empty(failed);
+
+		// Chapter 2 stage 32's bottom row takes 40, 60, 50, 45 frames down in turn, then 4, 1, 2, 3 times that back up.
+		Play.Enter(2, 32);
+		var bottom = Play.All<Object_Point>().Where(p => p.pointY[0] == -8).OrderBy(p => p.pointX[0]).Take(5);
+		Assert.Equal(new[] { "40/160", "60/60", "50/100", "45/135", "40/160" }, bottom.Select(p => p.gLoop[0] + "/" + p.gLoop[1]));
+		// Chapter 5 stage 3 drops its third group of boxes on both sides.
+		Play.Enter(5, 3);
+		Object_Reset[] resets = Play.All<Object_Reset>();
+		Assert.Equal(new[] { 4, 4 }, new[] { -0.19f, -0.42f }.Select(v => resets.Count(r => r.fsY == v)));
 	}
 }

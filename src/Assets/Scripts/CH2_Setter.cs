@@ -1816,7 +1816,7 @@ public class Ch2_Setter : MonoBehaviour
 
 					if (loop2 == 0)
 					{
-						switch (loop * 4)
+						switch (loop % 4)
 						{
 						case 0:
 							SpeedChange = 40;
