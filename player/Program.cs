@@ -21,12 +21,12 @@ public static class Game
 		Host.Step();
 	}
 
-	static Touch At(TouchPhase phase, Vector2 p, Vector2 delta = default(Vector2))
+	public static Touch At(TouchPhase phase, Vector2 p, Vector2 delta = default(Vector2))
 	{
 		return new Touch { phase = phase, position = p, deltaPosition = delta };
 	}
 
-	static void Frame(params Touch[] touches)
+	public static void Frame(params Touch[] touches)
 	{
 		Host.SetTouches(touches);
 		Host.Step();

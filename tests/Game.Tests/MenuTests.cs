@@ -153,10 +153,8 @@ public class MenuTests
 		for (int f = 0; f < 42; f++)
 		{
 			TouchPhase phase = f == 0 ? TouchPhase.Began : f == 1 ? TouchPhase.Moved : f == 41 ? TouchPhase.Ended : TouchPhase.Stationary;
-			Host.SetTouches(new Touch { phase = phase, position = f == 0 ? over - new Vector2(160, 0) : over, deltaPosition = new Vector2(f == 1 ? 160 : 0, 0) });
-			Host.Step();
+			Game.Frame(Game.At(phase, f == 0 ? over - new Vector2(160, 0) : over, new Vector2(f == 1 ? 160 : 0, 0)));
 		}
-		Play.Run("wait 1");
 		Assert.Equal("StageScene", Application.loadedLevelName);
 		Assert.Equal(2, Play.Find<StageController>("StageController").page);
 		Assert.Empty(Host.Errors);

@@ -86,12 +86,10 @@ public class PlayTests
 		// Back tapped in the frame stage 60 is cleared, while another finger turns the ball right: both leave, the unlock stays.
 		Play.Enter(1, 60);
 		Vector2 back = Game.ScreenPointOf("BackButton", null).Value;
-		Host.SetTouches(new Touch { phase = TouchPhase.Began, position = back });
-		Host.Step();
+		Game.Frame(Game.At(TouchPhase.Began, back));
 		Transform ball = GameObject.Find("Ball").transform;
 		ball.position = new Vector3(37.9f, ball.position.y, ball.position.z);
-		Host.SetTouches(new Touch { phase = TouchPhase.Ended, position = back }, new Touch { phase = TouchPhase.Began, position = new Vector2(Screen.width - 1, 1) });
-		Host.Step();
+		Game.Frame(Game.At(TouchPhase.Ended, back), Game.At(TouchPhase.Began, new Vector2(Screen.width - 1, 1)));
 		Assert.Equal("StageScene", Application.loadedLevelName);
 		Assert.Equal(61, PlayerPrefs.GetInt("UnlockT1"));
 		Assert.Empty(Host.Errors);
