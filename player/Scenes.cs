@@ -43,6 +43,8 @@ public static class Scenes
 	}
 
 	// A quad with its mesh, a renderer and, for what is tapped or hit, a collider.
+	// The stand-in's Mesh holds only the uv of Unity's quad (what StageButton shifts); nothing is drawn,
+	// and a collider is the box of the object's world position and scale, so no vertices are needed.
 	public static GameObject Quad(string name, float x, float y, float z, float sx, float sy, string material, bool collider, Transform parent = null)
 	{
 		GameObject go = Make(name, x, y, z, parent);

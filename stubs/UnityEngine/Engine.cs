@@ -168,7 +168,7 @@ namespace UnityEngine
 				if (b.started || !Runs(b)) continue;
 				b.started = true;
 				Send(b, "Start");
-				Send(b, "Main");
+				Send(b, "Main"); // a converted UnityScript's top-level code, run as it loads: AppManager starts its music check there
 			}
 			foreach (MonoBehaviour b in behaviours.ToArray())
 				if (b.started && Runs(b)) Send(b, "Update");
