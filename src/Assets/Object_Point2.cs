@@ -131,7 +131,7 @@ public class Object_Point2 : MonoBehaviour
 	}
 	public virtual void CheckArea()
 	{
-		if (this.mTransform.position.x < this.SX || !(this.mTransform.position.x <= (float)this.LX))
+		if (this.mTransform.position.x < this.SX || !(this.mTransform.position.x <= this.LX))
 		{
 			this.mTransform.position = new Vector3(this.startX, this.startY, this.startZ);
 			this.state = 0;
@@ -144,7 +144,7 @@ public class Object_Point2 : MonoBehaviour
 			this.dsZ = 0;
 			this.mTransform.rotation = this.StartQuaternion;
 		}
-		if (this.mTransform.position.y < this.SY || !(this.mTransform.position.y <= (float)this.LY))
+		if (this.mTransform.position.y < this.SY || !(this.mTransform.position.y <= this.LY))
 		{
 			this.mTransform.position = new Vector3(this.startX, this.startY, this.startZ);
 			this.state = 0;
@@ -157,7 +157,7 @@ public class Object_Point2 : MonoBehaviour
 			this.dsZ = 0;
 			this.mTransform.rotation = this.StartQuaternion;
 		}
-		if (this.mTransform.position.z < this.SZ || !(this.mTransform.position.z <= (float)this.LZ))
+		if (this.mTransform.position.z < this.SZ || !(this.mTransform.position.z <= this.LZ))
 		{
 			this.mTransform.position = new Vector3(this.startX, this.startY, this.startZ);
 			this.state = 0;

@@ -88,7 +88,7 @@ public class Object_Reset : MonoBehaviour
 	}
 	public virtual void CheckArea()
 	{
-		if (this.mTransform.position.x < this.SX || !(this.mTransform.position.x <= (float)this.LX))
+		if (this.mTransform.position.x < this.SX || !(this.mTransform.position.x <= this.LX))
 		{
 			this.mTransform.position = new Vector3(this.startX, this.startY, this.startZ);
 			this.speedX = this.fsX;
@@ -105,7 +105,7 @@ public class Object_Reset : MonoBehaviour
 				this.next = this.loop + this.fLoop;
 			}
 		}
-		if (this.mTransform.position.y < this.SY || !(this.mTransform.position.y <= (float)this.LY))
+		if (this.mTransform.position.y < this.SY || !(this.mTransform.position.y <= this.LY))
 		{
 			this.mTransform.position = new Vector3(this.startX, this.startY, this.startZ);
 			this.speedX = this.fsX;
@@ -122,7 +122,7 @@ public class Object_Reset : MonoBehaviour
 				this.next = this.loop + this.fLoop;
 			}
 		}
-		if (this.mTransform.position.z < this.SZ || !(this.mTransform.position.z <= (float)this.LZ))
+		if (this.mTransform.position.z < this.SZ || !(this.mTransform.position.z <= this.LZ))
 		{
 			this.mTransform.position = new Vector3(this.startX, this.startY, this.startZ);
 			this.speedX = this.fsX;

@@ -19,7 +19,7 @@ public class Object_Stick : MonoBehaviour
 	public virtual void Awake()
 	{
 		this.Balls = (Balls)((GameObject)GameObject.Find("Ball")).GetComponent("Balls");
-		this.cTransform = ((Transform)this.transform.GetChild(0));
+		this.cTransform = this.transform.GetChild(0);
 		this.mTransform = this.transform;
 	}
 	public virtual void Update()

@@ -49,7 +49,7 @@ public class Ch4_Setter : MonoBehaviour
 	
 	public virtual void  Awake (){
 		stage = PlayerPrefs.GetInt ("Ch4_Stage");
-		PlayerPrefs.SetInt("Ch4_Page", (int)(stage-1)/10+1);
+		PlayerPrefs.SetInt("Ch4_Page", (stage-1)/10+1);
 		if(stage>PlayerPrefs.GetInt("UnlockT4")) PlayerPrefs.SetInt("UnlockT4", stage); 
 	}
 	public virtual void  Start (){

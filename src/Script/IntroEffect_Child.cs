@@ -16,8 +16,7 @@ public class IntroEffect_Child : MonoBehaviour {
         mTransform = this.transform;
 
         local = Random.Range(0.25f,0.75f);
-        float tX = local;
-        Vector3 tVec = mTransform.localPosition; tVec.x = tX; mTransform.localPosition = tVec;
+        Vector3 tVec = mTransform.localPosition; tVec.x = local; mTransform.localPosition = tVec;
 
         angle = Random.Range(0.35f,0.75f);
 

@@ -27,8 +27,8 @@ public class UICam : MonoBehaviour
 	public virtual void Start()
 	{
 		AppManager = (AppManager)GameObject.Find("AppManager").GetComponent("AppManager");
-		type = Convert.ToInt32(PlayerPrefs.GetInt("Type"));
-		stage = Convert.ToInt32(PlayerPrefs.GetInt("Ch" + type + "_Stage"));
+		type = PlayerPrefs.GetInt("Type");
+		stage = PlayerPrefs.GetInt("Ch" + type + "_Stage");
 		cam = gameObject.camera;
 	}
 

@@ -33,7 +33,7 @@ public class CH4_BG5_Effect : MonoBehaviour
 			if (this.loop > 0)
 			{
 				this.scaleRate += this.scaleAcc;
-				this.mTransform.localScale = this.mTransform.localScale + new Vector3(this.scaleRate, this.scaleRate, (float)0);
+				this.mTransform.localScale = this.mTransform.localScale + new Vector3(this.scaleRate, this.scaleRate, 0);
 				if (!(this.mTransform.localScale.x <= this.mScaleX))
 				{
 					this.mTransform.localScale = new Vector3(this.mScaleX, this.mTransform.localScale.y, this.mTransform.localScale.z);

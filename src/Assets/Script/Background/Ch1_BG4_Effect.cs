@@ -14,8 +14,8 @@ public class Ch1_BG4_Effect : MonoBehaviour
 	}
 	public virtual void Start()
 	{
-		this.mTransform = (Transform)((GameObject)this.gameObject).GetComponent("Transform");
-		this.bTransform = (Transform)((GameObject)GameObject.Find("Ball")).GetComponent("Transform");
+		this.mTransform = (Transform)this.gameObject.GetComponent("Transform");
+		this.bTransform = (Transform)GameObject.Find("Ball").GetComponent("Transform");
 		this.mTransform.localScale = new Vector3(0, 0, this.mTransform.localScale.z);
 		this.mTransform.position = new Vector3(this.mTransform.position.x + UnityEngine.Random.Range(-3, 3), this.mTransform.position.y + UnityEngine.Random.Range(-5, 5), this.mTransform.position.z);
 	}

@@ -12,7 +12,7 @@ public class Ch1_BG6_Effect : MonoBehaviour
 	}
 	public virtual void Start()
 	{
-		this.bTransform = ((GameObject)GameObject.Find("Ball")).transform;
+		this.bTransform = GameObject.Find("Ball").transform;
 		this.mTransform = this.transform;
 		this.myPos = this.mTransform.position;
 		this.stand = (int)(this.myPos.x - 5);
@@ -20,7 +20,7 @@ public class Ch1_BG6_Effect : MonoBehaviour
 	}
 	public virtual void Update()
 	{
-		if (!(this.bTransform.position.x <= (float)this.stand))
+		if (!(this.bTransform.position.x <= this.stand))
 		{
 			if (this.mTransform.position.y != 0)
 			{
