@@ -1,4 +1,4 @@
-// Test helper: starts the game as the player does, on a fresh prefs file, and reads what the jobs change.
+// Test helper: starts the game as the player does, on a fresh prefs file, runs typed commands and finds objects.
 using System;
 using System.IO;
 using System.Linq;
